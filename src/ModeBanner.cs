@@ -57,8 +57,8 @@ public class ModeBanner : MonoBehaviour {
 
 
 		// Locked banners are tinted half grey, so white (1,1,1) shows the sprite's own colours.
-		BackSprite.color = Locked? new Color(0.5f,0.5f,0.5f) : new Color(1,1,1);
-		ModeLabel.color = Locked? new Color(0.5f,0.5f,0.5f) : new Color(1,1,1);
-		ModeLabelShadow.color = Locked? new Color(0.5f,0.5f,0.5f) : new Color(1,1,1);
+		BackSprite.color = Locked ? Color.grey : Color.white;
+		ModeLabel.color = Locked ? Color.grey : Color.white;
+		ModeLabelShadow.color = Locked ? Color.grey : Color.white;
 	}
 }

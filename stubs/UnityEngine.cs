@@ -15,7 +15,10 @@ namespace UnityEngine {
 		public Color color;
 	}
 
-	public record struct Color(float r, float g, float b);
+	public record struct Color(float r, float g, float b) {
+		public static Color white => new(1, 1, 1);
+		public static Color grey => new(0.5f, 0.5f, 0.5f);
+	}
 
 	public static class Debug {
 		public static void Log(object message) { System.Console.WriteLine(message); }
